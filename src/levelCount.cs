@@ -4,7 +4,7 @@ using UnityEngine;
 /// Static fields are kept across scene loads and reset when the app restarts.
 /// </summary>
 public class levelCount : MonoBehaviour {
-	public static int lvlFlag;
+	public static int lvlFlag=6;
 	public static int lvlCount=6;
 	public static	int adCountsc;
 	public static   int adCountfl;
