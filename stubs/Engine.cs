@@ -72,7 +72,7 @@ namespace UnityEngine {
 			foreach (var script in Scripts ())
 				Call (script, "Update");
 			foreach (var routine in waiting)
-				if (Alive (routine.Key) && !routine.Value.MoveNext ())
+				if (!routine.Value.MoveNext ())
 					coroutines.Remove (routine);
 			foreach (var script in Scripts ())
 				Call (script, "OnGUI");

@@ -12,10 +12,10 @@ namespace UnityEngine {
 		internal bool destroyed;
 
 		/// <summary>
-		/// Takes effect at the end of the frame. A destroyed object is not destroyed again.
+		/// Takes effect at the end of the frame.
 		/// </summary>
 		public static void Destroy (Object obj) {
-			if (obj != null && !obj.destroyed && !Engine.doomed.Contains (obj))
+			if (obj != null)
 				Engine.doomed.Add (obj);
 		}
 	}
