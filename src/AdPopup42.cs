@@ -23,6 +23,13 @@ public class AdPopup42 : MonoBehaviour
 		StartCoroutine (ReklamiGoster ());
 	}
 
+	void OnDestroy ()
+	{
+		if (this.reklamObjesi != null) {
+			this.reklamObjesi.Destroy ();
+		}
+	}
+
 	IEnumerator ReklamiGoster ()
 	{
 

@@ -22,6 +22,14 @@ public class LevelOneInterstitialAd : MonoBehaviour {
         StartCoroutine(ReklamiGoster()); //start the show ad method.
     }
 
+    void OnDestroy()
+    {
+        if (reklamObjesi != null)
+        {
+            reklamObjesi.Destroy();
+        }
+    }
+
 	
 	IEnumerator ReklamiGoster() //Showing the ad
 	{

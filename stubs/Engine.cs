@@ -1,6 +1,6 @@
 // Stand-in for the Unity player's loop, which the host drives: scene loading from the host's table,
-// frames (Start, Update, coroutines, OnGUI, then destruction and loading at the end of the frame),
-// a key or a click for one frame, and touches between two objects.
+// frames (Start, Update, coroutines, OnGUI, then destruction, with OnDestroy, and loading at the end of
+// the frame), a key or a click for one frame, and touches between two objects.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -101,7 +101,7 @@ namespace UnityEngine {
 					((Component)obj).gameObject.components.Remove ((Component)obj);
 				else
 					foreach (var o in objects.Where (o => Under (o.transform, gameObject.transform)).ToList ()) {
-						o.destroyed = true;
+						Gone (o);
 						objects.Remove (o);
 					}
 			}
@@ -115,7 +115,7 @@ namespace UnityEngine {
 					Console.WriteLine ("scene " + index + " is not in the build");
 				} else {
 					foreach (var o in objects)
-						o.destroyed = true;
+						Gone (o);
 					objects.Clear ();
 					coroutines.Clear ();
 					Application.loadedLevel = index;
@@ -125,6 +125,12 @@ namespace UnityEngine {
 			}
 			keys.Clear ();
 			clicked = false;
+		}
+
+		static void Gone (GameObject o) {
+			o.destroyed = true;
+			foreach (var script in o.components.OfType<MonoBehaviour> ())
+				Call (script, "OnDestroy");
 		}
 
 		static bool Under (Transform t, Transform ancestor) {
