@@ -8,20 +8,20 @@ public class PleaseCheckText : MonoBehaviour {
     /// Static, so the text is set only once per session across all instances.
     /// </summary>
     public static int bayrak = 0;    
-    Text hwt;
+    Text hintText;
 
     void Awake()
     {
-        hwt = GetComponent<Text>();
+        hintText = GetComponent<Text>();
     }
 
 
     void Update()
     {
-        //ilk açılışta başlangıç yazısını hwt.text'e veriyoruz
+        //ilk açılışta başlangıç yazısını hintText.text'e veriyoruz
         if (bayrak == 0)
         {
-            hwt.text = " Please check";
+            hintText.text = " Please check";
             bayrak = 1;
         }
         else

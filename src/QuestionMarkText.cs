@@ -8,20 +8,20 @@ public class QuestionMarkText : MonoBehaviour {
     /// Static, so the text is set only once per session across all instances.
     /// </summary>
     public static int bayrak1 = 0;
-    Text hwtt;
+    Text hintText;
 
     void Awake()
     {
-        hwtt = GetComponent<Text>();
+        hintText = GetComponent<Text>();
     }
 
 
     void Update()
     {
-        //ilk açılışta başlangıç yazısını hwtt.text'e veriyoruz
+        //ilk açılışta başlangıç yazısını hintText.text'e veriyoruz
         if (bayrak1 == 0)
         {
-            hwtt.text = "question mark";
+            hintText.text = "question mark";
             bayrak1 = 1;
         }
         else

@@ -4,25 +4,25 @@ public class QuitPrompt : MonoBehaviour {
 	/// <summary>
 	/// 1 shows the prompt. Escape sets it and Yes clears it.
 	/// </summary>
-	int flagg;
+	int showPrompt;
 
 	void OnGUI () {
-		if (flagg==1) {
+		if (showPrompt==1) {
 			// GetStyle returns the skin's own style, so these sizes also change other GUI buttons
 			// and boxes drawn with this skin.
-			var espaceStyle = GUI.skin.GetStyle ("Button");
-			espaceStyle.alignment = TextAnchor.MiddleCenter;
-			espaceStyle.fontSize =40;
+			var buttonStyle = GUI.skin.GetStyle ("Button");
+			buttonStyle.alignment = TextAnchor.MiddleCenter;
+			buttonStyle.fontSize =40;
 			var boxStyle = GUI.skin.GetStyle("box");	
 			boxStyle.fontSize =60;
 						
 			// Top edge is H − H/2 − H/2.5. At height 1000 that is 100.
 			GUI.Label(new Rect(0,Screen.height-Screen.height/2-Screen.height/2.5f,Screen.width,Screen.height/3), "Do you love yourself ?",boxStyle);	
 			
-			if(GUI.Button(new Rect(Screen.width-Screen.width/2-Screen.width/4-60,Screen.height-Screen.height/2-Screen.height/2.5f+Screen.height/9,Screen.width/4,Screen.height/8), "Yes",espaceStyle)){
-				flagg=0;
+			if(GUI.Button(new Rect(Screen.width-Screen.width/2-Screen.width/4-60,Screen.height-Screen.height/2-Screen.height/2.5f+Screen.height/9,Screen.width/4,Screen.height/8), "Yes",buttonStyle)){
+				showPrompt=0;
 			}
-			if(GUI.Button(new Rect(Screen.width-Screen.width/2+60,Screen.height-Screen.height/2-Screen.height/2.5f+Screen.height/9,Screen.width/4,Screen.height/8), "No",espaceStyle)){
+			if(GUI.Button(new Rect(Screen.width-Screen.width/2+60,Screen.height-Screen.height/2-Screen.height/2.5f+Screen.height/9,Screen.width/4,Screen.height/8), "No",buttonStyle)){
 				Application.Quit();
 			}
 		}
@@ -34,7 +34,7 @@ public class QuitPrompt : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyDown(KeyCode.Escape))
 		{
-			flagg=1;
+			showPrompt=1;
 		}
 	}
 
